@@ -99,16 +99,16 @@ namespace LocalizationGoogleTranslate
             {
                 // 翻译 文本 设置
                 string str = Common.SectionName_TranslateString;
-                config.SetValue(str, Common.KeyName_UseLastTime, rdbString_Language_UseLastTime.Checked.ToString());
+                config.SetValue(str, Common.KeyName_UseLastTime, rdbString_Language_UseLastTime.Checked.ToString().ToLower());
                 config.SetValue(str, Common.KeyName_BaseLanguage, cbxString_BaseLanguage.SelectedItem == null ? string.Empty : ((mKeyValuePair)cbxString_BaseLanguage.SelectedItem).Value);
                 config.SetValue(str, Common.KeyName_TargetLanguage, cbxString_TargetLanguage.SelectedItem == null ? string.Empty : ((mKeyValuePair)cbxString_TargetLanguage.SelectedItem).Value);
 
                 //翻译 网页 设置
                 string url = Common.SectionName_TranslateUrl;
-                config.SetValue(url, Common.KeyName_UseLastTime, rdbUrl_Language_UseLastTime.Checked.ToString());
+                config.SetValue(url, Common.KeyName_UseLastTime, rdbUrl_Language_UseLastTime.Checked.ToString().ToLower());
                 config.SetValue(url, Common.KeyName_BaseLanguage, cbxUrl_BaseLanguage.SelectedItem == null ? string.Empty : ((mKeyValuePair)cbxUrl_BaseLanguage.SelectedItem).Value);
                 config.SetValue(url, Common.KeyName_TargetLanguage, cbxUrl_TargetLanguage.SelectedItem == null ? string.Empty : ((mKeyValuePair)cbxUrl_TargetLanguage.SelectedItem).Value);
-                config.SetValue(url, Common.KeyName_UseDefault, rdbUrl_Browser_UseDefault.Checked.ToString());
+                config.SetValue(url, Common.KeyName_UseDefault, rdbUrl_Browser_UseDefault.Checked.ToString().ToLower());
 
                 //浏览器设置
                 config.SetValue(url, Common.KeyName_BrowserExePath,config.DesEncrypt(txtSelectBrowserPath.Text.Trim()));
