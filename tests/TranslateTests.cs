@@ -1,0 +1,113 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace LocalizationGoogleTranslate.Tests
+{
+    /// <summary>
+    /// Translate text, translate a web page and read aloud, through frmMain, against the stand-ins in stubs/.
+    /// </summary>
+    [TestFixture]
+    public class TranslateTests : TestBase
+    {
+        private frmMain TranslateText(string text)
+        {
+            frmMain main = StartMain();
+            Select(Get<ComboBox>(main, "cbxString_BaseLanguage"), "en");
+            Select(Get<ComboBox>(main, "cbxString_TargetLanguage"), "fr");
+            Get<TextBox>(main, "txtStringBase").Text = text;
+            Get<Button>(main, "btnString_ToDo").PerformClick();
+            Assert.IsTrue(WaitFor(() => Get<TextBox>(main, "txtStringTarget").Tag != null), "no translation came");
+            return main;
+        }
+
+        [Test]
+        public void TranslateShowsEachLineTranslatedAndRemembersTheTargetLanguage()
+        {
+            StartServer();
+            TextBox target = Get<TextBox>(TranslateText("hello\r\nworld"), "txtStringTarget");
+
+            CollectionAssert.AreEqual(new[] { "[fr] hello", "[fr] world" }, target.Lines);
+            Assert.AreEqual("fr", target.Tag);
+        }
+
+        [Test]
+        public void TranslateWithNothingListeningShowsApiRefuse()
+        {
+            Assert.AreEqual("Api be Refuse.", Get<TextBox>(TranslateText("hello"), "txtStringTarget").Text);
+        }
+
+        [Test]
+        public void TranslateWithoutLanguagesWarnsAndDoesNotTranslate()
+        {
+            frmMain main = StartMain();
+            Select(Get<ComboBox>(main, "cbxString_BaseLanguage"), "en");
+            Func<string> title = AnswerNextDialog(DialogResult.OK);
+
+            Get<Button>(main, "btnString_ToDo").PerformClick();
+
+            Assert.AreEqual("Languages", title());
+            Assert.IsNull(Get<TextBox>(main, "txtStringTarget").Tag);
+        }
+
+        [Test]
+        public void ReadAloudOpensTheSpeechOfTheTranslationInTheBrowser()
+        {
+            StartServer();
+            UseBrowser(Path.Combine(StubsPath, "browser"));
+            frmMain main = TranslateText("good morning");
+
+            Get<Button>(main, "btnReadTarget").PerformClick();
+
+            CollectionAssert.AreEqual(new[] { BaseUrl + "translate_tts?ie=UTF-8&client=tw-ob&tl=fr&q=%5Bfr%5D%20good%20morning" }, BrowserAddresses(1));
+        }
+
+        [Test]
+        public void ReadAloudOfOver100BytesIsFlatAndOpensNothing()
+        {
+            UseBrowser(Path.Combine(StubsPath, "browser"));
+            frmMain main = StartMain();
+            Button read = Get<Button>(main, "btnReadTarget");
+
+            Get<TextBox>(main, "txtStringTarget").Text = new string('a', 101);
+            Assert.AreEqual(FlatStyle.Popup, read.FlatStyle);
+            read.PerformClick();
+            Get<TextBox>(main, "txtStringTarget").Text = new string('a', 100);
+            Assert.AreEqual(FlatStyle.Standard, read.FlatStyle);
+
+            Assert.IsEmpty(BrowserAddresses(0));
+        }
+
+        [Test]
+        public void WebPageOpensGoogleTranslationOfTheAddressWithHttpAdded()
+        {
+            UseBrowser(Path.Combine(StubsPath, "browser"));
+            frmMain main = StartMain();
+            Select(Get<ComboBox>(main, "cbxUrl_BaseLanguage"), "en");
+            Select(Get<ComboBox>(main, "cbxUrl_TargetLanguage"), "de");
+            Get<TextBox>(main, "txtUrl").Text = "example.com/page?x=1&y=2";
+
+            Get<Button>(main, "btnUrl_ToDo").PerformClick();
+
+            Assert.AreEqual("http://example.com/page?x=1&y=2", Get<TextBox>(main, "txtUrl").Text);
+            CollectionAssert.AreEqual(new[] { BaseUrl + "translate?sl=en&tl=de&u=http%3A%2F%2Fexample.com%2Fpage%3Fx%3D1%26y%3D2" }, BrowserAddresses(1));
+        }
+
+        [Test]
+        public void IllegalWebPageAddressIsRefusedAndOpensNothing()
+        {
+            UseBrowser(Path.Combine(StubsPath, "browser"));
+            frmMain main = StartMain();
+            Select(Get<ComboBox>(main, "cbxUrl_BaseLanguage"), "en");
+            Select(Get<ComboBox>(main, "cbxUrl_TargetLanguage"), "de");
+            Get<TextBox>(main, "txtUrl").Text = "not a web page";
+            Func<string> title = AnswerNextDialog(DialogResult.OK);
+
+            Get<Button>(main, "btnUrl_ToDo").PerformClick();
+
+            Assert.AreEqual("Web Page URL Check", title());
+            Assert.IsEmpty(BrowserAddresses(0));
+        }
+    }
+}
