@@ -112,10 +112,11 @@ namespace LocalizationGoogleTranslate.Tests
         public void ClosingRemembersTheLanguagesForTheNextStart()
         {
             frmMain main = StartMain();
-            Select(Get<ComboBox>(main, "cbxString_BaseLanguage"), "ja");
-            Select(Get<ComboBox>(main, "cbxString_TargetLanguage"), "zh-cn");
-            Select(Get<ComboBox>(main, "cbxUrl_BaseLanguage"), "ko");
-            Select(Get<ComboBox>(main, "cbxUrl_TargetLanguage"), "es");
+            string[] codes = { "ja", "zh-cn", "ko", "es" };
+            for (int i = 0; i < Lists.Length; i++)
+            {
+                Select(Get<ComboBox>(main, Lists[i]), codes[i]);
+            }
             main.Close();
 
             main = StartMain();

@@ -84,9 +84,7 @@ namespace LocalizationGoogleTranslate.Tests
         {
             frmMain main = StartMain();
             ChangeSettings(main, FixEnglishToGermanAndChooseBrowser, "btnOK");
-            Select(Get<ComboBox>(main, "cbxUrl_BaseLanguage"), "en");
-            Select(Get<ComboBox>(main, "cbxUrl_TargetLanguage"), "de");
-            Get<TextBox>(main, "txtUrl").Text = "http://example.com";
+            EnterWebPage(main, "http://example.com");
             string question = null;
             int tab = -1;
             OnNextDialog(box =>

@@ -76,6 +76,14 @@ namespace LocalizationGoogleTranslate.Tests
             list.SelectedItem = list.Items.Cast<mKeyValuePair>().First(item => item.Value == code);
         }
 
+        /// <summary>Fills the web-page pane: English to German, and the address.</summary>
+        protected static void EnterWebPage(frmMain main, string url)
+        {
+            Select(Get<ComboBox>(main, "cbxUrl_BaseLanguage"), "en");
+            Select(Get<ComboBox>(main, "cbxUrl_TargetLanguage"), "de");
+            Get<TextBox>(main, "txtUrl").Text = url;
+        }
+
         /// <summary>Pumps messages until done() or the seconds are over.</summary>
         protected static bool WaitFor(Func<bool> done, int seconds = 10)
         {

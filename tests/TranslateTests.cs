@@ -84,9 +84,7 @@ namespace LocalizationGoogleTranslate.Tests
         {
             UseBrowser(Path.Combine(StubsPath, "browser"));
             frmMain main = StartMain();
-            Select(Get<ComboBox>(main, "cbxUrl_BaseLanguage"), "en");
-            Select(Get<ComboBox>(main, "cbxUrl_TargetLanguage"), "de");
-            Get<TextBox>(main, "txtUrl").Text = "example.com/page?x=1&y=2";
+            EnterWebPage(main, "example.com/page?x=1&y=2");
 
             Get<Button>(main, "btnUrl_ToDo").PerformClick();
 
@@ -99,9 +97,7 @@ namespace LocalizationGoogleTranslate.Tests
         {
             UseBrowser(Path.Combine(StubsPath, "browser"));
             frmMain main = StartMain();
-            Select(Get<ComboBox>(main, "cbxUrl_BaseLanguage"), "en");
-            Select(Get<ComboBox>(main, "cbxUrl_TargetLanguage"), "de");
-            Get<TextBox>(main, "txtUrl").Text = "not a web page";
+            EnterWebPage(main, "not a web page");
             Func<string> title = AnswerNextDialog(DialogResult.OK);
 
             Get<Button>(main, "btnUrl_ToDo").PerformClick();
