@@ -11,6 +11,7 @@ namespace LocalizationGoogleTranslate.Tests
     [TestFixture]
     public class TranslateTests : TestBase
     {
+        /// <summary>Translates text from English to French with the Translate button and waits for the answer.</summary>
         private frmMain TranslateText(string text)
         {
             frmMain main = StartMain();
