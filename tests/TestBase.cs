@@ -100,7 +100,7 @@ namespace LocalizationGoogleTranslate.Tests
 
         /// <summary>
         /// Runs act on the next form that opens (a modal dialog or message box), from a timer of this
-        /// thread, so that the call that shows it returns. Handed its type name and title.
+        /// thread, so that the call that shows it returns.
         /// </summary>
         protected void OnNextDialog(Action<Form> act)
         {
