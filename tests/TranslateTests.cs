@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -11,14 +13,21 @@ namespace LocalizationGoogleTranslate.Tests
     [TestFixture]
     public class TranslateTests : TestBase
     {
-        /// <summary>Translates text from English to French with the Translate button and waits for the answer.</summary>
-        private frmMain TranslateText(string text)
+        /// <summary>Starts translating text from English to French with the Translate button.</summary>
+        private frmMain StartTranslating(string text)
         {
             frmMain main = StartMain();
             Select(Get<ComboBox>(main, "cbxString_BaseLanguage"), "en");
             Select(Get<ComboBox>(main, "cbxString_TargetLanguage"), "fr");
             Get<TextBox>(main, "txtStringBase").Text = text;
             Get<Button>(main, "btnString_ToDo").PerformClick();
+            return main;
+        }
+
+        /// <summary>Translates text from English to French with the Translate button and waits for the answer.</summary>
+        private frmMain TranslateText(string text)
+        {
+            frmMain main = StartTranslating(text);
             Assert.IsTrue(WaitFor(() => Get<TextBox>(main, "txtStringTarget").Tag != null), "no translation came");
             return main;
         }
@@ -65,6 +74,23 @@ namespace LocalizationGoogleTranslate.Tests
         }
 
         [Test]
+        public void ReadAloudWhileTranslatingOpensNothing()
+        {
+            UseBrowser(Path.Combine(StubsPath, "browser"));
+            TcpListener silent = new TcpListener(IPAddress.Loopback, new Uri(BaseUrl).Port);
+            silent.Start();
+            TextBox target = Get<TextBox>(StartTranslating("hello"), "txtStringTarget");
+            Assert.IsTrue(WaitFor(() => target.Text.Length > 0), "no wait message");
+
+            Get<Button>(target.FindForm(), "btnReadTarget").PerformClick();
+            string[] opened = BrowserAddresses(0);
+            silent.Stop();
+
+            Assert.IsTrue(WaitFor(() => target.Tag != null), "the translation did not end");
+            Assert.IsEmpty(opened);
+        }
+
+        [Test]
         public void ReadAloudOfOver100BytesIsFlatAndOpensNothing()
         {
             UseBrowser(Path.Combine(StubsPath, "browser"));
@@ -85,12 +111,12 @@ namespace LocalizationGoogleTranslate.Tests
         {
             UseBrowser(Path.Combine(StubsPath, "browser"));
             frmMain main = StartMain();
-            EnterWebPage(main, "example.com/page?x=1&y=2");
+            EnterWebPage(main, "example.com:8080/page?x=1&y=2");
 
             Get<Button>(main, "btnUrl_ToDo").PerformClick();
 
-            Assert.AreEqual("http://example.com/page?x=1&y=2", Get<TextBox>(main, "txtUrl").Text);
-            CollectionAssert.AreEqual(new[] { BaseUrl + "translate?sl=en&tl=de&u=http%3A%2F%2Fexample.com%2Fpage%3Fx%3D1%26y%3D2" }, BrowserAddresses(1));
+            Assert.AreEqual("http://example.com:8080/page?x=1&y=2", Get<TextBox>(main, "txtUrl").Text);
+            CollectionAssert.AreEqual(new[] { BaseUrl + "translate?sl=en&tl=de&u=http%3A%2F%2Fexample.com%3A8080%2Fpage%3Fx%3D1%26y%3D2" }, BrowserAddresses(1));
         }
 
         [Test]
@@ -98,12 +124,15 @@ namespace LocalizationGoogleTranslate.Tests
         {
             UseBrowser(Path.Combine(StubsPath, "browser"));
             frmMain main = StartMain();
-            EnterWebPage(main, "not a web page");
-            Func<string> title = AnswerNextDialog(DialogResult.OK);
+            foreach (string url in new[] { "not a web page", "http://example.com/a b" })
+            {
+                EnterWebPage(main, url);
+                Func<string> title = AnswerNextDialog(DialogResult.OK);
 
-            Get<Button>(main, "btnUrl_ToDo").PerformClick();
+                Get<Button>(main, "btnUrl_ToDo").PerformClick();
 
-            Assert.AreEqual("Web Page URL Check", title());
+                Assert.AreEqual("Web Page URL Check", title(), url);
+            }
             Assert.IsEmpty(BrowserAddresses(0));
         }
     }

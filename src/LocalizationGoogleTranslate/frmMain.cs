@@ -444,7 +444,7 @@ namespace LocalizationGoogleTranslate
             {
                 return;
             }
-            if (Global_threadTranslate.ThreadState == System.Threading.ThreadState.Running)
+            if (Global_threadTranslate != null && Global_threadTranslate.IsAlive)
             {
                 return;
             }

@@ -13,7 +13,7 @@ namespace LocalizationGoogleTranslate
         public bool IsHaveProtocol(string URL)
         {
 
-            System.Text.RegularExpressions.Regex regularExpression = new System.Text.RegularExpressions.Regex(@"^[A-z]+://");
+            System.Text.RegularExpressions.Regex regularExpression = new System.Text.RegularExpressions.Regex(@"^[A-Za-z]+://");
            return regularExpression.IsMatch(URL);
 
         }
@@ -26,7 +26,7 @@ namespace LocalizationGoogleTranslate
         {
             
 
-            System.Text.RegularExpressions.Regex regularExpression = new System.Text.RegularExpressions.Regex(@"^[A-z]+://([\w-]+\.)+[\w-]+(/[\w-./?%&=]*)?");
+            System.Text.RegularExpressions.Regex regularExpression = new System.Text.RegularExpressions.Regex(@"^[A-Za-z]+://([\w-]+\.)+[\w-]+(:\d+)?([/?#][\w\-.~:/?#\[\]@!$&'()*+,;=%]*)?$");
             return regularExpression.IsMatch(URL);
 
         }
