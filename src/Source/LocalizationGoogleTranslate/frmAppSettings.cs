@@ -236,8 +236,10 @@ namespace LocalizationGoogleTranslate
         /// <param name="e"></param>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            SaveData();
-            this.Close();
+            if (SaveData())
+            {
+                this.Close();
+            }
         }
 
         /// <summary>
