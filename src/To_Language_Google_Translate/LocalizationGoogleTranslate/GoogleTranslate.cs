@@ -35,9 +35,12 @@ namespace LocalizationGoogleTranslate
             string url = string.Format("{0}translate_a/single?client=gtx&sl={1}&tl={2}&dt=t&q={3}", BaseUrl, from, to, Uri.EscapeDataString(text));
             try
             {
-                WebClient client = new WebClient();
-                client.Encoding = Encoding.UTF8;
-                object[] answer = (object[])new JavaScriptSerializer().DeserializeObject(client.DownloadString(url));
+                object[] answer;
+                using (WebClient client = new WebClient())
+                {
+                    client.Encoding = Encoding.UTF8;
+                    answer = (object[])new JavaScriptSerializer().DeserializeObject(client.DownloadString(url));
+                }
 
                 StringBuilder result = new StringBuilder();
                 foreach (object[] segment in (object[])answer[0])
