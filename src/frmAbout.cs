@@ -149,7 +149,7 @@ namespace LocalizationGoogleTranslate
             this.lblWebsiteValue.Size = new System.Drawing.Size(155, 12);
             this.lblWebsiteValue.TabIndex = 0;
             this.lblWebsiteValue.Text = "http://soft.studio.example";
-            this.lblWebsiteValue.Click += new System.EventHandler(this.label9_Click);
+            this.lblWebsiteValue.Click += new System.EventHandler(this.lblWebsiteValue_Click);
             // 
             // lblEmail
             // 
@@ -163,7 +163,7 @@ namespace LocalizationGoogleTranslate
             this.lblEmail.Size = new System.Drawing.Size(155, 12);
             this.lblEmail.TabIndex = 0;
             this.lblEmail.Text = "development@studio.example";
-            this.lblEmail.Click += new System.EventHandler(this.label10_Click);
+            this.lblEmail.Click += new System.EventHandler(this.lblEmail_Click);
             // 
             // lblWeibo
             // 
@@ -177,7 +177,7 @@ namespace LocalizationGoogleTranslate
             this.lblWeibo.Size = new System.Drawing.Size(191, 12);
             this.lblWeibo.TabIndex = 0;
             this.lblWeibo.Text = "http://weibo.com/example_studio"; 
-            this.lblWeibo.Click += new System.EventHandler(this.label11_Click);
+            this.lblWeibo.Click += new System.EventHandler(this.lblWeibo_Click);
             // 
             // lblDescription
             // 
@@ -201,7 +201,7 @@ namespace LocalizationGoogleTranslate
             this.lblUpdateKey.Size = new System.Drawing.Size(41, 12);
             this.lblUpdateKey.TabIndex = 0;
             this.lblUpdateKey.Text = "Update";
-            this.lblUpdateKey.Click += new System.EventHandler(this.label13_Click);
+            this.lblUpdateKey.Click += new System.EventHandler(this.lblUpdateKey_Click);
             // 
             // frmAbout
             // 
@@ -269,24 +269,24 @@ namespace LocalizationGoogleTranslate
             }
         }
 
-        private void label9_Click(object sender, EventArgs e)
+        private void lblWebsiteValue_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("http://soft.studio.example");
 
 
         }
 
-        private void label10_Click(object sender, EventArgs e)
+        private void lblEmail_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("mailto:development@studio.example");
         }
 
-        private void label11_Click(object sender, EventArgs e)
+        private void lblWeibo_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("http://weibo.com/example_studio");
         }
 
-        private void label13_Click(object sender, EventArgs e)
+        private void lblUpdateKey_Click(object sender, EventArgs e)
         {
             new Common().ApplicationWebsite();   
         }
