@@ -54,23 +54,23 @@ namespace LocalizationGoogleTranslate
         {
             InitializeComponent();
 
-            LanguageManager.UILanguage Global_UIL_Language = LanguageManager.UILanguage.未知;
+            LanguageManager.UILanguage UIL_Language = LanguageManager.UILanguage.未知;
 
             //取上次的语言
             try
             {
                 string tmpUIL_Language = new Configure().GetValue(Common.SectionName_Application, Common.KeyName_UILanguage);
-                Global_UIL_Language = (LanguageManager.UILanguage)Enum.Parse(typeof(LanguageManager.UILanguage), tmpUIL_Language);
+                UIL_Language = (LanguageManager.UILanguage)Enum.Parse(typeof(LanguageManager.UILanguage), tmpUIL_Language);
             }
             catch { }
 
-            if (Global_UIL_Language == LanguageManager.UILanguage.未知)
+            if (UIL_Language == LanguageManager.UILanguage.未知)
             {
                 LanguageManager.SetLanguage_Default();
             }
             else
             {
-                LanguageManager.SetLanguageTo(Global_UIL_Language);
+                LanguageManager.SetLanguageTo(UIL_Language);
             }
 
             //接收值
@@ -269,9 +269,9 @@ namespace LocalizationGoogleTranslate
                  }
              }));
             Global_threadTranslate.IsBackground = true;
-            string[] Global_trans = new string[] { txtStringBase.Text.Trim(), 
+            string[] translateArgs = new string[] { txtStringBase.Text.Trim(), 
                 ((mKeyValuePair)cbxString_BaseLanguage.SelectedItem).Value, ((mKeyValuePair)cbxString_TargetLanguage.SelectedItem).Value };
-            Global_threadTranslate.Start(Global_trans);
+            Global_threadTranslate.Start(translateArgs);
         }
 
         /// <summary>
