@@ -48,7 +48,6 @@ namespace LocalizationGoogleTranslate
         public static string GetResource(string ResourceName)
         {
 
-            string TargetStr = string.Empty;
             System.Resources.ResourceManager resourceManager = null;
             System.Reflection.Assembly asm = System.Reflection.Assembly.GetEntryAssembly();
             switch (CurrentLangauge)
@@ -69,9 +68,7 @@ namespace LocalizationGoogleTranslate
                     resourceManager = new System.Resources.ResourceManager(CurrentLangauge.GetType().Namespace + ".MultipleLanguage.App_en", asm);
                     break;
             }
-            TargetStr = resourceManager.GetString(ResourceName);
-            
-            return TargetStr;
+            return resourceManager.GetString(ResourceName);
         }
          /// <summary>
          /// 获得当前显示语言

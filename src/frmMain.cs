@@ -107,7 +107,7 @@ namespace LocalizationGoogleTranslate
         /// </summary>
         private void AdjustTwoTextSpace()
         {
-            this.spcString.SplitterIncrement = Convert.ToInt32((this.spcString.Width - this.spcString.SplitterWidth) / 2);
+            this.spcString.SplitterIncrement = (this.spcString.Width - this.spcString.SplitterWidth) / 2;
         }
 
         /// <summary>
